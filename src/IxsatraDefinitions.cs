@@ -158,4 +158,8 @@ namespace LorvaTor
     [ComVisible(true)]
     [Guid("C2DC4D77-C08D-4A8A-B852-4CA90E0AA37B")]
     public enum SgsPTZZoom { NONE, ZOOMIN, ZOOMOUT }
+
+    [ComVisible(true)]
+    [Guid("932C8F2A-F910-4C97-849C-9C593E9AE850")]
+    public enum SgsPTZDirection { NONE, UP, UPRIGHT, RIGHT, DOWNRIGHT, DOWN, DOWNLEFT, LEFT, UPLEFT }
 }
