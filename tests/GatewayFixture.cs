@@ -1,0 +1,42 @@
+using System;
+using System.Net;
+using System.Net.Sockets;
+using System.ServiceModel;
+
+namespace LorvaTor.Tests
+{
+    /// <summary>
+    /// Starts the gateway stand-in in-process on a free loopback port with tests/site.txt, for one test.
+    /// </summary>
+    public abstract class GatewayFixture : IDisposable
+    {
+        protected readonly int Port = FreePort();
+        private readonly ServiceHost host;
+
+        protected GatewayFixture()
+        {
+            host = GatewayService.Program.Start(Port, System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "site.txt"));
+        }
+
+        protected SgsConnector Connected()
+        {
+            SgsConnector connector = new SgsConnector();
+            Xunit.Assert.True(connector.Connect("localhost", Port, "tester", "secret", "2"));
+            return connector;
+        }
+
+        public void Dispose()
+        {
+            host.Close();
+        }
+
+        internal static int FreePort()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+    }
+}
