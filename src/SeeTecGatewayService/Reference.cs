@@ -65,144 +65,157 @@ namespace LorvaTor.SeeTecGatewayService {
     
     [System.Runtime.Serialization.DataContractAttribute(Name="PTZZoom", Namespace="http://schemas.datacontract.org/2004/07/SeeTec.GatewayService")]
     public enum PTZZoom : int {
+        
         [System.Runtime.Serialization.EnumMemberAttribute()]
         NONE = 0,
-
+        
         [System.Runtime.Serialization.EnumMemberAttribute()]
         ZOOMIN = 1,
-
+        
         [System.Runtime.Serialization.EnumMemberAttribute()]
         ZOOMOUT = 2,
     }
     
     [System.Runtime.Serialization.DataContractAttribute(Name="PTZSpeed", Namespace="http://schemas.datacontract.org/2004/07/SeeTec.GatewayService")]
     public enum PTZSpeed : int {
+        
         [System.Runtime.Serialization.EnumMemberAttribute()]
         SLOW = 0,
-
+        
         [System.Runtime.Serialization.EnumMemberAttribute()]
         MEDIUM = 1,
-
+        
         [System.Runtime.Serialization.EnumMemberAttribute()]
         FAST = 2,
     }
     
     [System.Runtime.Serialization.DataContractAttribute(Name="ErrorObject", Namespace="http://schemas.datacontract.org/2004/07/SeeTec.GatewayService")]
     public class ErrorObject {
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public long ErrorCode { get; set; }
-
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string ErrorDescription { get; set; }
     }
     
     [System.Runtime.Serialization.DataContractAttribute(Name="SessionLogon", Namespace="http://schemas.datacontract.org/2004/07/SeeTec.GatewayService")]
     public class SessionLogon : ErrorObject {
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string SessionID { get; set; }
     }
     
     [System.Runtime.Serialization.DataContractAttribute(Name="VersionInfo", Namespace="http://schemas.datacontract.org/2004/07/SeeTec.GatewayService")]
     public class VersionInfo : ErrorObject {
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Version { get; set; }
     }
     
     [System.Runtime.Serialization.DataContractAttribute(Name="Entity", Namespace="http://schemas.datacontract.org/2004/07/SeeTec.GatewayService")]
     public class Entity : LorvaTor.ICamera, LorvaTor.IPTZPreset {
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public long Id { get; set; }
-
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Name { get; set; }
-
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool CanPTZ { get; set; }
     }
     
     [System.Runtime.Serialization.DataContractAttribute(Name="Entities", Namespace="http://schemas.datacontract.org/2004/07/SeeTec.GatewayService")]
     public class Entities : ErrorObject {
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public Entity[] EntityList { get; set; }
     }
     
     [System.Runtime.Serialization.DataContractAttribute(Name="CameraEntityInfo", Namespace="http://schemas.datacontract.org/2004/07/SeeTec.GatewayService")]
     public class CameraEntityInfo : ErrorObject, LorvaTor.ICameraInfo {
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public long Id { get; set; }
-
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Name { get; set; }
-
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool CanZoom { get; set; }
-
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool CanPanTilt { get; set; }
-
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool CanIris { get; set; }
-
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool CanFocus { get; set; }
-
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool CanDayNight { get; set; }
-
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool CanAutoIris { get; set; }
-
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool CanAutoFocus { get; set; }
-
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool CanAutoDayNight { get; set; }
     }
     
     [System.Runtime.Serialization.DataContractAttribute(Name="CameraEntities", Namespace="http://schemas.datacontract.org/2004/07/SeeTec.GatewayService")]
     public class CameraEntities : ErrorObject {
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public CameraEntityInfo[] CameraList { get; set; }
     }
     
     [System.Runtime.Serialization.DataContractAttribute(Name="ArchiveRange", Namespace="http://schemas.datacontract.org/2004/07/SeeTec.GatewayService")]
     public class ArchiveRange : LorvaTor.IArchiveRange {
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public long StartTimestamp { get; set; }
-
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public long EndTimestamp { get; set; }
-
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsAlarmRecording { get; set; }
     }
     
     [System.Runtime.Serialization.DataContractAttribute(Name="ArchiveRanges", Namespace="http://schemas.datacontract.org/2004/07/SeeTec.GatewayService")]
     public class ArchiveRanges : ErrorObject {
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public ArchiveRange[] RangeList { get; set; }
     }
     
     [System.Runtime.Serialization.DataContractAttribute(Name="RTSPObject", Namespace="http://schemas.datacontract.org/2004/07/SeeTec.GatewayService")]
     public class RTSPObject : ErrorObject {
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string URL { get; set; }
     }
     
     [System.Runtime.Serialization.DataContractAttribute(Name="AlarmObject", Namespace="http://schemas.datacontract.org/2004/07/SeeTec.GatewayService")]
     public class AlarmObject : ErrorObject, LorvaTor.IAlarm {
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public long Id { get; set; }
-
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public long ScenarioId { get; set; }
-
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public long Timestamp { get; set; }
-
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Description { get; set; }
-
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public Entity[] InvolvedCameras { get; set; }
         
