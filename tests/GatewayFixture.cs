@@ -3,6 +3,9 @@ using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
 
+// Mono's HttpListener is not safe when hosts open and close on two threads at once.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace LorvaTor.Tests
 {
     /// <summary>
