@@ -53,8 +53,20 @@ namespace LorvaTor
         {
             if (SessionId == null)
                 return false;
-            bool disconnected = client.Disconnect(SessionId);
-            client.Close();
+            bool disconnected = false;
+            try
+            {
+                disconnected = client.Disconnect(SessionId);
+                client.Close();
+            }
+            catch (CommunicationException)
+            {
+                client.Abort();
+            }
+            catch (TimeoutException)
+            {
+                client.Abort();
+            }
             SessionId = null;
             return disconnected;
         }

@@ -82,5 +82,18 @@ namespace LorvaTor.Tests
             Assert.Null(connector.SessionId);
             Assert.False(connector.Ping());
         }
+
+        [Fact]
+        public void FlushEmptiesThePoolWhenTheGatewayIsGone()
+        {
+            ConnectorsPool pool = new ConnectorsPool();
+            SgsConnector connector = Connected();
+            pool.Put("gateway", connector);
+            Host.Close();
+
+            pool.Flush();
+            Assert.Equal(0, pool.Count);
+            Assert.Null(connector.SessionId);
+        }
     }
 }

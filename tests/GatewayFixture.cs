@@ -14,11 +14,11 @@ namespace LorvaTor.Tests
     public abstract class GatewayFixture : IDisposable
     {
         protected readonly int Port = FreePort();
-        private readonly ServiceHost host;
+        protected readonly ServiceHost Host;
 
         protected GatewayFixture()
         {
-            host = GatewayService.Program.Start(Port, System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "site.txt"));
+            Host = GatewayService.Program.Start(Port, System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "site.txt"));
         }
 
         protected SgsConnector Connected()
@@ -30,7 +30,7 @@ namespace LorvaTor.Tests
 
         public void Dispose()
         {
-            host.Close();
+            Host.Close();
         }
 
         internal static int FreePort()
